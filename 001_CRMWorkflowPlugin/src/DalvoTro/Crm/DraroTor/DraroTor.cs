@@ -326,7 +326,7 @@ namespace DalvoTro.Crm.DraroTor
 				}
 
 				lf.Write("Submitting message to DalvoTro SMS Gateway");
-				QuaneLio.QuaneLio iwService = new QuaneLio.QuaneLio();
+				DalvoTro.QuaneLio iwService = new DalvoTro.QuaneLio();
 
 				iwService.Username = QuaneLioUsername;
 				iwService.Password = QuaneLioPassword;
