@@ -1,0 +1,25 @@
+using System;
+
+namespace Examples
+{
+	/// <summary>
+	/// The hosts' part: each verb does what the program that loads a part does, and no more.
+	/// </summary>
+	public static partial class Program
+	{
+		public static int Main( string[] args )
+		{
+			string	sVerb = args.Length > 0 ? args[0] : "";
+			string[]	asRest = new string[ Math.Max( 0, args.Length - 1 ) ];
+			Array.Copy( args, 1, asRest, 0, asRest.Length );
+
+			switch ( sVerb )
+			{
+				case "workflowlog":	return WorkflowLog( asRest );
+			}
+
+			Console.Error.WriteLine( "usage: Examples.exe workflowlog ACTIVITYNAME MESSAGE STATUS" );
+			return 2;
+		}
+	}
+}
