@@ -16,9 +16,11 @@ namespace Examples
 			switch ( sVerb )
 			{
 				case "workflowlog":	return WorkflowLog( asRest );
+				case "gateway":		return Gateway( asRest );
 			}
 
 			Console.Error.WriteLine( "usage: Examples.exe workflowlog ACTIVITYNAME MESSAGE STATUS" );
+			Console.Error.WriteLine( "       Examples.exe gateway PRIMARY BACKUP USERNAME PASSWORD TEXT NUMBER..." );
 			return 2;
 		}
 	}
