@@ -17,10 +17,12 @@ namespace Examples
 			{
 				case "workflowlog":	return WorkflowLog( asRest );
 				case "gateway":		return Gateway( asRest );
+				case "sendsms":		return SendSMS( asRest );
 			}
 
 			Console.Error.WriteLine( "usage: Examples.exe workflowlog ACTIVITYNAME MESSAGE STATUS" );
 			Console.Error.WriteLine( "       Examples.exe gateway PRIMARY BACKUP USERNAME PASSWORD TEXT NUMBER..." );
+			Console.Error.WriteLine( "       Examples.exe sendsms EMAILID CALLERXML CRMSERVER USERNAME PASSWORD PROXYADDRESS PROXYUSERNAME PROXYPASSWORD LOGFILE" );
 			return 2;
 		}
 	}
