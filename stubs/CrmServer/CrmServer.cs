@@ -1,8 +1,10 @@
 // STAND-IN: a plain stand-in for the CRM server (a host that can't be had here). It listens on
 // 127.0.0.1 and a port from its command line, holds records from a data file beside it
 // (records.xml), and answers the CRM 2006 web service's SOAP 1.1 Execute with a RetrieveRequest
-// (http://<server>/mscrmservices/2006/CrmService.asmx). It writes its replies from its records
-// itself; an id it does not hold gets a SOAP fault.
+// (http://<server>/mscrmservices/2006/CrmService.asmx), and, at any other path (the 2007
+// CrmService.asmx and MetadataService.asmx), the calls of the CRM 4.0 SDK replacement in
+// stubs/CrmSdk (Sdk4.cs). It writes its replies from its records itself; an id it does not hold
+// gets a fault. It prints each record it creates, deletes or sets the state of.
 using System;
 using System.IO;
 using System.Net;
@@ -13,7 +15,7 @@ using System.Xml;
 
 namespace CrmServer
 {
-	public class Server
+	public partial class Server
 	{
 		const string c_sSoap = "http://schemas.xmlsoap.org/soap/envelope/";
 		const string c_sXsi = "http://www.w3.org/2001/XMLSchema-instance";
@@ -75,12 +77,12 @@ namespace CrmServer
 				if ( sPath.EndsWith( "/mscrmservices/2006/crmservice.asmx" ) )
 					sReply = Soap2006( oRequest );
 				else
-					throw new InvalidOperationException( "No service at " + sPath );
+					sReply = Sdk4( oRequest.DocumentElement );
 			}
 			catch ( Exception ex )
 			{
 				nStatus = 500;
-				sReply = "<soap:Envelope xmlns:soap=\"" + c_sSoap + "\"><soap:Body><soap:Fault><faultcode>soap:Server</faultcode><faultstring>"
+				sReply = !oContext.Request.Url.AbsolutePath.ToLowerInvariant().Contains( "/2006/" ) ? "<fault>" + Escape( ex.Message ) + "</fault>" : "<soap:Envelope xmlns:soap=\"" + c_sSoap + "\"><soap:Body><soap:Fault><faultcode>soap:Server</faultcode><faultstring>"
 					+ Escape( ex.Message ) + "</faultstring><detail /></soap:Fault></soap:Body></soap:Envelope>";
 			}
 			byte[] abyReply = Encoding.UTF8.GetBytes( sReply );

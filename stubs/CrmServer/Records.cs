@@ -5,12 +5,17 @@ using System.Xml;
 
 namespace CrmServer
 {
-	/// <summary>One attribute of a record: text, a lookup (Type set) or a list of parties.</summary>
+	/// <summary>
+	/// One attribute of a record: its kind (string, lookup, picklist, number, datetime, parties), its value
+	/// as text, the lookup's entity (Type), the picklist's label, or the parties' lookups.
+	/// </summary>
 	public class Field
 	{
 		public string Name;
+		public string Kind = "string";
 		public string Text;
 		public string Type;
+		public string Label;
 		public List<Field> Parties;
 	}
 
@@ -24,12 +29,21 @@ namespace CrmServer
 	public class Records
 	{
 		private readonly List<Record> m_Records = new List<Record>();
+		/// <summary>Attribute names per entity, from the data file's entitymetadata elements.</summary>
+		public readonly Dictionary<string, List<string>> Metadata = new Dictionary<string, List<string>>();
 
 		public Records( string sFile )
 		{
 			XmlDocument oDoc = new XmlDocument();
 			oDoc.Load( sFile );
-			foreach ( XmlElement oElement in oDoc.DocumentElement.SelectNodes( "*" ) )
+			foreach ( XmlElement oElement in oDoc.DocumentElement.SelectNodes( "entitymetadata" ) )
+			{
+				List<string> oAttributes = new List<string>();
+				foreach ( XmlElement oAttribute in oElement.SelectNodes( "attribute" ) )
+					oAttributes.Add( oAttribute.GetAttribute( "logicalname" ) );
+				Metadata[ oElement.GetAttribute( "logicalname" ) ] = oAttributes;
+			}
+			foreach ( XmlElement oElement in oDoc.DocumentElement.SelectNodes( "*[name() != 'entitymetadata']" ) )
 			{
 				Record oRecord = new Record();
 				oRecord.Entity = oElement.LocalName;
@@ -39,6 +53,7 @@ namespace CrmServer
 					Field oValue = ReadField( oField );
 					if ( oField.SelectNodes( "party" ).Count > 0 )
 					{
+						oValue.Kind = "parties";
 						oValue.Text = null;
 						oValue.Parties = new List<Field>();
 						foreach ( XmlElement oParty in oField.SelectNodes( "party" ) )
@@ -55,7 +70,9 @@ namespace CrmServer
 			Field oValue = new Field();
 			oValue.Name = oField.LocalName;
 			oValue.Text = oField.InnerText.Trim();
-			if ( oField.HasAttribute( "type" ) ) oValue.Type = oField.GetAttribute( "type" );
+			if ( oField.HasAttribute( "type" ) ) { oValue.Kind = "lookup"; oValue.Type = oField.GetAttribute( "type" ); }
+			if ( oField.HasAttribute( "crmtype" ) ) oValue.Kind = oField.GetAttribute( "crmtype" );
+			if ( oField.HasAttribute( "name" ) ) oValue.Label = oField.GetAttribute( "name" );
 			return oValue;
 		}
 
@@ -63,6 +80,33 @@ namespace CrmServer
 		{
 			lock ( m_Records )
 				return m_Records.Find( r => r.Entity == sEntity && r.Id == gId );
+		}
+
+		/// <summary>
+		/// The records of the entity whose attributes equal the values, all of them; the entity's own
+		/// id attribute (entity + "id") matches the record's id. Values compare as text, ignoring case.
+		/// </summary>
+		public List<Record> Query( string sEntity, List<KeyValuePair<string, string>> oConditions )
+		{
+			lock ( m_Records )
+				return m_Records.FindAll( r => r.Entity == sEntity && oConditions.TrueForAll( c =>
+				{
+					Field oField;
+					string sValue = c.Key == sEntity + "id" ? r.Id.ToString() : r.Fields.TryGetValue( c.Key, out oField ) ? oField.Text : null;
+					return string.Equals( sValue, c.Value, StringComparison.OrdinalIgnoreCase );
+				} ) );
+		}
+
+		public void Add( Record oRecord )
+		{
+			lock ( m_Records )
+				m_Records.Add( oRecord );
+		}
+
+		public bool Remove( string sEntity, Guid gId )
+		{
+			lock ( m_Records )
+				return m_Records.RemoveAll( r => r.Entity == sEntity && r.Id == gId ) > 0;
 		}
 	}
 }
