@@ -19,11 +19,13 @@ namespace Examples
 				case "gateway":		return Gateway( asRest );
 				case "sendsms":		return SendSMS( asRest );
 				case "forwardemail":	return ForwardEmail( asRest );
+				case "plugin":		return Plugin( asRest );
 			}
 
 			Console.Error.WriteLine( "usage: Examples.exe workflowlog ACTIVITYNAME MESSAGE STATUS" );
 			Console.Error.WriteLine( "       Examples.exe gateway PRIMARY BACKUP USERNAME PASSWORD TEXT NUMBER..." );
 			Console.Error.WriteLine( "       Examples.exe sendsms EMAILID CALLERXML CRMSERVER USERNAME PASSWORD PROXYADDRESS PROXYUSERNAME PROXYPASSWORD LOGFILE" );
+			Console.Error.WriteLine( "       Examples.exe plugin CRMSERVER ORGANIZATION USERID (Create ENTITY NAME=VALUE... | Delete ENTITY ID | SetStateDynamicEntity ENTITY ID STATE)" );
 			Console.Error.WriteLine( "       Examples.exe forwardemail EMAILID CRMSERVER USERNAME PASSWORD SENDERSID PROXYADDRESS PROXYUSERNAME PROXYPASSWORD LOGFILE" );
 			return 2;
 		}

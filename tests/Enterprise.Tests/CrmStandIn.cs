@@ -12,12 +12,12 @@ namespace Enterprise.Tests
 		public readonly StringWriter Printed = new StringWriter();
 		public readonly string Address;
 
-		public CrmStandIn( string sRecords )
+		public CrmStandIn( string sRecords, int nPort = 0 )
 		{
 			string sFile = Path.GetTempFileName();
 			File.WriteAllText( sFile, "<records>" + sRecords + "</records>" );
 			Server = new CrmServer.Server( sFile, TextWriter.Synchronized( Printed ) );
-			Address = "127.0.0.1:" + Server.Start( 0 );
+			Address = "127.0.0.1:" + Server.Start( nPort );
 		}
 
 		public void Dispose()
