@@ -137,7 +137,6 @@ namespace Microsoft.Crm.Sdk
 		public const string Target = "Target";
 		public const string EntityMoniker = "EntityMoniker";
 		public const string State = "State";
-		public const string Status = "Status";
 	}
 
 	public static class MessageName
@@ -201,7 +200,6 @@ namespace Microsoft.Crm.Sdk.Metadata
 
 	public class EntityMetadata
 	{
-		public string LogicalName;
 		public AttributeMetadata[] Attributes;
 	}
 }

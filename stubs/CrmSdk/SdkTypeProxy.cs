@@ -11,7 +11,6 @@ namespace Microsoft.Crm.SdkTypeProxy
 {
 	public enum EntityName
 	{
-		activityparty,
 		plugintype,
 		sdkmessage,
 		sdkmessagefilter,

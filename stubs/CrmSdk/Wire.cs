@@ -166,7 +166,7 @@ namespace Microsoft.Crm.SdkTypeProxy
 			List<AttributeMetadata> oAttributes = new List<AttributeMetadata>();
 			foreach ( XmlElement oAttribute in oReply.SelectNodes( "attribute" ) )
 				oAttributes.Add( new AttributeMetadata { LogicalName = oAttribute.GetAttribute( "logicalname" ) } );
-			return new EntityMetadata { LogicalName = oReply.GetAttribute( "logicalname" ), Attributes = oAttributes.ToArray() };
+			return new EntityMetadata { Attributes = oAttributes.ToArray() };
 		}
 
 		public static XmlElement Post( string sUrl, ICredentials oCredentials, string sRequest )

@@ -9,27 +9,17 @@ namespace System.Workflow.ComponentModel
 {
 	public enum ActivityExecutionStatus
 	{
-		Initialized = 0,
-		Executing = 1,
 		Closed = 3,
 	}
 
+	/// <summary>A key under which an activity holds one value.</summary>
 	public sealed class DependencyProperty
 	{
-		public readonly string Name;
-		public readonly Type PropertyType;
-		public readonly Type OwnerType;
-
-		private DependencyProperty( string sName, Type oPropertyType, Type oOwnerType )
-		{
-			Name = sName;
-			PropertyType = oPropertyType;
-			OwnerType = oOwnerType;
-		}
+		private DependencyProperty() { }
 
 		public static DependencyProperty Register( string name, Type propertyType, Type ownerType )
 		{
-			return new DependencyProperty( name, propertyType, ownerType );
+			return new DependencyProperty();
 		}
 	}
 

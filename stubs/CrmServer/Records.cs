@@ -103,10 +103,10 @@ namespace CrmServer
 				m_Records.Add( oRecord );
 		}
 
-		public bool Remove( string sEntity, Guid gId )
+		public void Remove( string sEntity, Guid gId )
 		{
 			lock ( m_Records )
-				return m_Records.RemoveAll( r => r.Entity == sEntity && r.Id == gId ) > 0;
+				m_Records.RemoveAll( r => r.Entity == sEntity && r.Id == gId );
 		}
 	}
 }

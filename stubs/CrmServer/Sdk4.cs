@@ -46,8 +46,9 @@ namespace CrmServer
 				case "Delete":
 				{
 					Record oRecord = Records.Find( sEntity, new Guid( oRequest.GetAttribute( "id" ) ) );
-					if ( oRecord == null || !Records.Remove( sEntity, oRecord.Id ) )
+					if ( oRecord == null )
 						throw new InvalidOperationException( sEntity + " With Id = " + oRequest.GetAttribute( "id" ) + " Does Not Exist" );
+					Records.Remove( sEntity, oRecord.Id );
 					Print( "deleted", oRecord );
 					return "<ok />";
 				}
