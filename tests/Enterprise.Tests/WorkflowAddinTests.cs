@@ -52,16 +52,40 @@ namespace Enterprise.Tests
 		}
 
 		[Fact]
+		public void SendSMS_TakesTheMobileNumberOfALeadAndRetrievesAnAccountAsItself()
+		{
+			string sEmail = Email( "aaaaaaaa-0000-0000-0000-000000000004", "Parcel", "<p>Parcel 88 ready</p>",
+				"<party type='contact'>11111111-1111-1111-1111-111111111111</party><party type='lead'>44444444-4444-4444-4444-444444444444</party>" +
+				"<party type='account'>55555555-5555-5555-5555-555555555555</party>" );
+			string sRecords = "<lead id='44444444-4444-4444-4444-444444444444'><mobilephone>447700900004</mobilephone></lead>" +
+				"<account id='55555555-5555-5555-5555-555555555555'><telephone1>442079460000</telephone1></account>";
+			using ( CrmStandIn oCrm = new CrmStandIn( c_sContacts + sRecords + sEmail ) )
+			using ( GatewayStandIn oGateway = new GatewayStandIn() )
+			{
+				Assert.Equal( 1, SendSMS( oCrm, oGateway, "aaaaaaaa-0000-0000-0000-000000000004", "" ) );
+
+				Assert.Equal(
+					"SMS account=demo to=447700900001 from= kind=text Parcel 88 ready" + Environment.NewLine +
+					"SMS account=demo to=447700900004 from= kind=text Parcel 88 ready" + Environment.NewLine,
+					oGateway.Printed.ToString() );
+			}
+		}
+
+		[Fact]
 		public void SendSMS_SendsTheSubjectWhenTheBodyHasNoText()
 		{
 			string sEmail = Email( "aaaaaaaa-0000-0000-0000-000000000002", "  Call us back ", "<p> </p><br/>",
 				"<party type='contact'>11111111-1111-1111-1111-111111111111</party>" );
-			using ( CrmStandIn oCrm = new CrmStandIn( c_sContacts + sEmail ) )
+			string sNoBody = "<email id='aaaaaaaa-0000-0000-0000-000000000003'><subject>Ring the office</subject>" +
+				"<to><party type='contact'>22222222-2222-2222-2222-222222222222</party></to></email>";
+			using ( CrmStandIn oCrm = new CrmStandIn( c_sContacts + sEmail + sNoBody ) )
 			using ( GatewayStandIn oGateway = new GatewayStandIn() )
 			{
 				SendSMS( oCrm, oGateway, "aaaaaaaa-0000-0000-0000-000000000002", "" );
+				SendSMS( oCrm, oGateway, "aaaaaaaa-0000-0000-0000-000000000003", "" );
 
 				Assert.Contains( "to=447700900001 from= kind=text Call us back" + Environment.NewLine, oGateway.Printed.ToString() );
+				Assert.Contains( "to=447700900002 from= kind=text Ring the office" + Environment.NewLine, oGateway.Printed.ToString() );
 			}
 		}
 

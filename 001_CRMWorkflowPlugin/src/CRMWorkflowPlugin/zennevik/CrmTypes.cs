@@ -270,6 +270,8 @@ namespace CRMWorkflowPlugin.zennevik {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(TargetRetrieveEmail))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(TargetRetrieveContact))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TargetRetrieveLead))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TargetRetrieveAccount))]
     public abstract class TargetRetrieve {
     }
     
@@ -280,6 +282,16 @@ namespace CRMWorkflowPlugin.zennevik {
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
     public class TargetRetrieveContact : TargetRetrieve {
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveLead : TargetRetrieve {
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveAccount : TargetRetrieve {
         public System.Guid EntityId;
     }
     
@@ -601,6 +613,7 @@ namespace CRMWorkflowPlugin.zennevik {
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
     public class lead : BusinessEntity {
+        public string mobilephone;
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]

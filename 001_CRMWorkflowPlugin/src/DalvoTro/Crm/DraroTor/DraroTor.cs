@@ -278,6 +278,20 @@ namespace DalvoTro.Crm.DraroTor
 						zennevik.RetrieveRequest contactRequest = new zennevik.RetrieveRequest();
 
 						contactRequest.Target = targetContact;
+
+						// a lead or an account is retrieved as itself, by the same id
+						if (party.partyid.type == zennevik.EntityName.lead.ToString())
+						{
+							zennevik.TargetRetrieveLead targetLead = new zennevik.TargetRetrieveLead();
+							targetLead.EntityId = targetContact.EntityId;
+							contactRequest.Target = targetLead;
+						}
+						else if (party.partyid.type == zennevik.EntityName.account.ToString())
+						{
+							zennevik.TargetRetrieveAccount targetAccount = new zennevik.TargetRetrieveAccount();
+							targetAccount.EntityId = targetContact.EntityId;
+							contactRequest.Target = targetAccount;
+						}
 						contactRequest.ColumnSet = new zennevik.AllColumns();
 
 						lf.Write("Starting contact request");
@@ -289,20 +303,25 @@ namespace DalvoTro.Crm.DraroTor
 
 						lf.Write("Doing cast to contact object");
 
-						zennevik.contact theContact = (zennevik.contact) contactResponse.BusinessEntity;
+						// A contact or a lead gives its mobilephone; an account has none.
+						string sMobilePhone = null;
+						if (contactResponse.BusinessEntity is zennevik.contact)
+							sMobilePhone = ((zennevik.contact) contactResponse.BusinessEntity).mobilephone;
+						else if (contactResponse.BusinessEntity is zennevik.lead)
+							sMobilePhone = ((zennevik.lead) contactResponse.BusinessEntity).mobilephone;
 
 						lf.Write("Completed cast to contact object");
 
-						lf.Write("Adding phone number to list: " + theContact.mobilephone);
+						lf.Write("Adding phone number to list: " + sMobilePhone);
 
 						// The number is added exactly as stored. Duplicates across parties are not
 						// removed.
-						phoneNumberList.Add(theContact.mobilephone);
+						phoneNumberList.Add(sMobilePhone);
 					}
 				}
 
 				// extract the body text
-				string sTemp = HtmlUtils.ExtractPlainTextFromHTML(theEmail.description);
+				string sTemp = HtmlUtils.ExtractPlainTextFromHTML(theEmail.description == null ? "" : theEmail.description);
 
 				string sMsgSubmit;
 
