@@ -78,11 +78,13 @@ namespace CYSAREX.Crm.Autonumbering
             get
             {
                 // The connection is created and opened on first use, so the first read of this
-                // property can throw a connection failure.
+                // property can throw a connection failure; it is kept only once it is open, so the
+                // next read tries again.
                 if (this.tsSQLConnection == null)
                 {
-                    this.tsSQLConnection = new SqlConnection(this.SqlConStr);
-                    this.SqlCon.Open();
+                    SqlConnection tsNewSQLConnection = new SqlConnection(this.SqlConStr);
+                    tsNewSQLConnection.Open();
+                    this.tsSQLConnection = tsNewSQLConnection;
                 }
                 return this.tsSQLConnection;
             }
@@ -120,9 +122,8 @@ namespace CYSAREX.Crm.Autonumbering
         }
 
         /// <summary>
-        /// Connects without a catalog so it works before the database exists. Any failure is
-        /// swallowed and false is returned, so callers cannot tell a failure from success, because
-        /// create database returns no scalar and a successful run gives null.
+        /// Connects without a catalog so it works before the database exists. A failure is thrown
+        /// to the caller; create database returns no scalar, so a successful run gives null.
         /// </summary>
         internal object Get_Check_n_CreateDatabase()
         {
@@ -137,7 +138,7 @@ namespace CYSAREX.Crm.Autonumbering
             }
             catch (Exception)
             { 
-                
+                throw;
             }
             finally
             {
@@ -153,21 +154,23 @@ namespace CYSAREX.Crm.Autonumbering
 
         internal void CloseSQLConnection()
         {
-            // Reading these properties creates and opens the connection if it did not exist yet,
-            // so calling this on an unused helper opens a connection just to close it.
-            if (this.SqlCmd != null)
+            // The fields are read, not the properties, so an unused helper opens no connection;
+            // they are cleared, so later use opens a new one.
+            if (this.tsSqlCmd != null)
             {
-                this.SqlCmd.Dispose();
+                this.tsSqlCmd.Dispose();
+                this.tsSqlCmd = null;
             }
 
             /* Close SQL connection if open */
-            if (this.SqlCon != null)
+            if (this.tsSQLConnection != null)
             {
-                if (this.SqlCon.State != System.Data.ConnectionState.Closed)
+                if (this.tsSQLConnection.State != System.Data.ConnectionState.Closed)
                 {
-                    this.SqlCon.Close();
+                    this.tsSQLConnection.Close();
                 }
-                this.SqlCon.Dispose();
+                this.tsSQLConnection.Dispose();
+                this.tsSQLConnection = null;
             }
         }
     }

@@ -149,6 +149,14 @@ namespace CYSAREX.Crm.Autonumbering
                                                     _tsPostfix = string.Empty;
                                                 }
 
+                                                // A setup with no padding length leaves the number
+                                                // unpadded.
+                                                int _tsPadLength = 0;
+                                                if (_tsMetaDataEntity.Properties.Contains("new_padautonumber_legth"))
+                                                {
+                                                    _tsPadLength = (_tsMetaDataEntity.Properties["new_padautonumber_legth"] as CrmNumber).Value;
+                                                }
+
                                                 if (_tsMetaDataEntity.Properties.Contains("new_usedelimeter"))
                                                 {
                                                     _tsDelimeter = (_tsMetaDataEntity.Properties["new_usedelimeter"] as Picklist).name;
@@ -166,7 +174,7 @@ namespace CYSAREX.Crm.Autonumbering
                                                         // with padding 5 stays "123456".
                                                         _tsAutonumberValue = string.Format("{0} {1} {2}",
                                                                                             _tsPrefix,
-                                                                                            _tsNumber.ToString().PadLeft((_tsMetaDataEntity.Properties["new_padautonumber_legth"] as CrmNumber).Value, '0'),
+                                                                                            _tsNumber.ToString().PadLeft(_tsPadLength, '0'),
                                                                                             _tsPostfix);
                                                     }
                                                     else
@@ -176,7 +184,7 @@ namespace CYSAREX.Crm.Autonumbering
                                                         // or postfix is empty.
                                                         _tsAutonumberValue = string.Format("{0}{3}{1}{3}{2}",
                                                                                             _tsPrefix,
-                                                                                            _tsNumber.ToString().PadLeft((_tsMetaDataEntity.Properties["new_padautonumber_legth"] as CrmNumber).Value, '0'),
+                                                                                            _tsNumber.ToString().PadLeft(_tsPadLength, '0'),
                                                                                             _tsPostfix,
                                                                                             _tsDelimeter);
                                                     }
@@ -187,7 +195,7 @@ namespace CYSAREX.Crm.Autonumbering
                                                     // directly: "INV", 42 and padding 5 give "INV00042".
                                                     _tsAutonumberValue = string.Format("{0}{1}{2}",
                                                                                         _tsPrefix,
-                                                                                        _tsNumber.ToString().PadLeft((_tsMetaDataEntity.Properties["new_padautonumber_legth"] as CrmNumber).Value, '0'),
+                                                                                        _tsNumber.ToString().PadLeft(_tsPadLength, '0'),
                                                                                         _tsPostfix);
                                                 }
 

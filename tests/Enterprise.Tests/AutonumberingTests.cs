@@ -141,6 +141,16 @@ namespace Enterprise.Tests
 		}
 
 		[Fact]
+		public void NumberWithNoPaddingLength_IsNotPadded()
+		{
+			ConfigureAccountNumber( "new_prefix=ACC" );
+
+			Assert.Equal( 0, Pipeline( "Create", "account", "name=Contoso" ) );
+
+			Assert.Contains( "name=Contoso; accountnumber=ACC1" + Environment.NewLine, m_Crm.Printed.ToString() );
+		}
+
+		[Fact]
 		public void AttributeMissingFromTheMetadata_IsRefused()
 		{
 			DynamicEntity oTarget = new DynamicEntity( "new_auto_numbering" );
