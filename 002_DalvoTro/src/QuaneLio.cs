@@ -81,31 +81,36 @@ namespace DalvoTro
 			// Application details are set before Connect on every new proxy.
 			SetAppDetails(objSMSGatewayProxy);
 
-			//Connect to the gateway
-			//
-			objSMSGatewayProxy.Connect(m_sPrimaryGateway, m_sBackupGateway,
-									   m_sProxyAddress, m_sProxyUsername, m_sProxyPassword);
+			try
+			{
+				//Connect to the gateway
+				//
+				objSMSGatewayProxy.Connect(m_sPrimaryGateway, m_sBackupGateway,
+										   m_sProxyAddress, m_sProxyUsername, m_sProxyPassword);
 
-			//Send the message
-			//
-			string sMessageId = objSMSGatewayProxy.SendMessage(m_sUsername, m_sPassword,
-															   To, From, Message, "",
-															   m_bRequestDeliveryRpt, 
-															   m_nMaxConCatMsgs, 
-															   out eResultCode);
+				//Send the message
+				//
+				string sMessageId = objSMSGatewayProxy.SendMessage(m_sUsername, m_sPassword,
+																   To, From, Message, "",
+																   m_bRequestDeliveryRpt, 
+																   m_nMaxConCatMsgs, 
+																   out eResultCode);
 
 
-			//Disconnect from the gateway
-			//
-			objSMSGatewayProxy.Close();
+				//Check return code
+				//
+				CheckResultCode(eResultCode);
 
-			//Check return code
-			//
-			CheckResultCode(eResultCode);
-
-			// Close runs before CheckResultCode, so the connection is released even when the
-			// result code throws. An exception thrown inside Connect or SendMessage skips Close.
-			return sMessageId;
+				// Close runs in the finally block, so the connection is released even when Connect,
+				// SendMessage or the result code throws.
+				return sMessageId;
+			}
+			finally
+			{
+				//Disconnect from the gateway
+				//
+				objSMSGatewayProxy.Close();
+			}
 		}
 
 		//
@@ -125,33 +130,38 @@ namespace DalvoTro
 			SMSGatewayProxy objSMSGatewayProxy = new SMSGatewayProxy();
 			SetAppDetails(objSMSGatewayProxy);
 
-			//
-			// Connect to the gateway
-			//
-			objSMSGatewayProxy.Connect(m_sPrimaryGateway, m_sBackupGateway,
-									   m_sProxyAddress, m_sProxyUsername, m_sProxyPassword);
+			try
+			{
+				//
+				// Connect to the gateway
+				//
+				objSMSGatewayProxy.Connect(m_sPrimaryGateway, m_sBackupGateway,
+										   m_sProxyAddress, m_sProxyUsername, m_sProxyPassword);
 
-			//
-			// Send the message
-			//
-			string sMessageId = objSMSGatewayProxy.SendMessage(m_sUsername, m_sPassword,
-															   To, From, Message, UserContext,
-															   m_bRequestDeliveryRpt, 
-															   m_nMaxConCatMsgs, 
-															   out eResultCode);
+				//
+				// Send the message
+				//
+				string sMessageId = objSMSGatewayProxy.SendMessage(m_sUsername, m_sPassword,
+																   To, From, Message, UserContext,
+																   m_bRequestDeliveryRpt, 
+																   m_nMaxConCatMsgs, 
+																   out eResultCode);
 
 
-			//
-			// Disconnect from the gateway
-			//
-			objSMSGatewayProxy.Close();
+				//
+				// Check return code
+				//
+				CheckResultCode(eResultCode);
 
-			//
-			// Check return code
-			//
-			CheckResultCode(eResultCode);
-
-			return sMessageId;
+				return sMessageId;
+			}
+			finally
+			{
+				//
+				// Disconnect from the gateway
+				//
+				objSMSGatewayProxy.Close();
+			}
 		}
 
         
@@ -171,38 +181,43 @@ namespace DalvoTro
 			SMSGatewayProxy objSMSGatewayProxy = new SMSGatewayProxy();
 			SetAppDetails(objSMSGatewayProxy);
 
-			//
-			// Connect to the gateway
-			//
-			objSMSGatewayProxy.Connect(m_sPrimaryGateway, m_sBackupGateway,
-									   m_sProxyAddress, m_sProxyUsername, m_sProxyPassword);
-			//
-			//Convert the collection of recipients to a comma separated string
-			//
-			string To = StringUtils.StringArrayToCSV(ToList);
+			try
+			{
+				//
+				// Connect to the gateway
+				//
+				objSMSGatewayProxy.Connect(m_sPrimaryGateway, m_sBackupGateway,
+										   m_sProxyAddress, m_sProxyUsername, m_sProxyPassword);
+				//
+				//Convert the collection of recipients to a comma separated string
+				//
+				string To = StringUtils.StringArrayToCSV(ToList);
 			
-			//Send the message
-			//
-			SendStatusCollection objList;
-			// The call's own result code is checked below, while per-recipient outcomes come back
-			// in objList.
-			objSMSGatewayProxy.SendMessageToMultipleRecipients(m_sUsername, m_sPassword,
-															   To, From, Message, "",
-															   m_bRequestDeliveryRpt, 
-															   m_nMaxConCatMsgs, 
-															   out eResultCode,
-															   out objList);
+				//Send the message
+				//
+				SendStatusCollection objList;
+				// The call's own result code is checked below, while per-recipient outcomes come back
+				// in objList.
+				objSMSGatewayProxy.SendMessageToMultipleRecipients(m_sUsername, m_sPassword,
+																   To, From, Message, "",
+																   m_bRequestDeliveryRpt, 
+																   m_nMaxConCatMsgs, 
+																   out eResultCode,
+																   out objList);
 
 
-			//Disconnect from the gateway
-			//
-			objSMSGatewayProxy.Close();
+				//Check return code
+				//
+				CheckResultCode(eResultCode);
 
-			//Check return code
-			//
-			CheckResultCode(eResultCode);
-
-			return objList;
+				return objList;
+			}
+			finally
+			{
+				//Disconnect from the gateway
+				//
+				objSMSGatewayProxy.Close();
+			}
 		}
 
 		//
@@ -221,37 +236,42 @@ namespace DalvoTro
 			SMSGatewayProxy objSMSGatewayProxy = new SMSGatewayProxy();
 			SetAppDetails(objSMSGatewayProxy);
 
-			//
-			// Connect to the gateway
-			//
-			objSMSGatewayProxy.Connect(m_sPrimaryGateway, m_sBackupGateway,
-									   m_sProxyAddress, m_sProxyUsername, m_sProxyPassword);
-			//
-			//Convert the collection of recipients to a comma separated string
-			//
-			string To = StringUtils.StringArrayToCSV(ToList);
+			try
+			{
+				//
+				// Connect to the gateway
+				//
+				objSMSGatewayProxy.Connect(m_sPrimaryGateway, m_sBackupGateway,
+										   m_sProxyAddress, m_sProxyUsername, m_sProxyPassword);
+				//
+				//Convert the collection of recipients to a comma separated string
+				//
+				string To = StringUtils.StringArrayToCSV(ToList);
 
-			//
-			//Convert Unicode message to hex
-			//
-			string MessageHex = HexEncoder.EncodeFromUnicode(Message);
+				//
+				//Convert Unicode message to hex
+				//
+				string MessageHex = HexEncoder.EncodeFromUnicode(Message);
 
-			// MaxConCatMsgs is not passed on the Unicode path, so it has no effect here.
-			SendStatusCollection objList;
+				// MaxConCatMsgs is not passed on the Unicode path, so it has no effect here.
+				SendStatusCollection objList;
 										
-			//Send the message
-			objSMSGatewayProxy.SendUnicodeMessageHex(m_sUsername, m_sPassword,
-				To, From, MessageHex, m_bRequestDeliveryRpt, out eResultCode, out objList);								
+				//Send the message
+				objSMSGatewayProxy.SendUnicodeMessageHex(m_sUsername, m_sPassword,
+					To, From, MessageHex, m_bRequestDeliveryRpt, out eResultCode, out objList);								
 
-			//Disconnect from the gateway
-			//
-			objSMSGatewayProxy.Close();
+				//Check return code
+				//
+				CheckResultCode(eResultCode);
 
-			//Check return code
-			//
-			CheckResultCode(eResultCode);
-
-			return objList;
+				return objList;
+			}
+			finally
+			{
+				//Disconnect from the gateway
+				//
+				objSMSGatewayProxy.Close();
+			}
 		}
 
 
@@ -271,32 +291,37 @@ namespace DalvoTro
 			SMSGatewayProxy objSMSGatewayProxy = new SMSGatewayProxy();
 			SetAppDetails(objSMSGatewayProxy);
 
-			//
-			// Connect to the gateway
-			//
-			objSMSGatewayProxy.Connect(m_sPrimaryGateway, m_sBackupGateway,
-				m_sProxyAddress, m_sProxyUsername, m_sProxyPassword);
+			try
+			{
+				//
+				// Connect to the gateway
+				//
+				objSMSGatewayProxy.Connect(m_sPrimaryGateway, m_sBackupGateway,
+					m_sProxyAddress, m_sProxyUsername, m_sProxyPassword);
 
-			//
-			//Convert the collection of recipients to a comma separated string
-			//
-			string To = StringUtils.StringArrayToCSV(ToList);
+				//
+				//Convert the collection of recipients to a comma separated string
+				//
+				string To = StringUtils.StringArrayToCSV(ToList);
 
-			SendStatusCollection objList;
+				SendStatusCollection objList;
 
-			//Send the message
-			objSMSGatewayProxy.SendUnicodeMessageHex(m_sUsername, m_sPassword,
-				To, From, MessageHex, m_bRequestDeliveryRpt, out eResultCode, out objList);
+				//Send the message
+				objSMSGatewayProxy.SendUnicodeMessageHex(m_sUsername, m_sPassword,
+					To, From, MessageHex, m_bRequestDeliveryRpt, out eResultCode, out objList);
 
-			//Disconnect from the gateway
-			//
-			objSMSGatewayProxy.Close();
+				//Check return code
+				//
+				CheckResultCode(eResultCode);
 
-			//Check return code
-			//
-			CheckResultCode(eResultCode);
-
-			return objList;
+				return objList;
+			}
+			finally
+			{
+				//Disconnect from the gateway
+				//
+				objSMSGatewayProxy.Close();
+			}
 		}
 
 		//
@@ -317,30 +342,35 @@ namespace DalvoTro
 			SMSGatewayProxy oProxy = new SMSGatewayProxy();
 			SetAppDetails(oProxy);
 
-			//
-			// Connect to the gateway
-			//
-			oProxy.Connect(m_sPrimaryGateway, m_sBackupGateway,
-									   m_sProxyAddress, m_sProxyUsername, m_sProxyPassword);
-			//
-			//Convert the collection of recipients to a comma separated string
-			//
-			string To = StringUtils.StringArrayToCSV(ToList);
+			try
+			{
+				//
+				// Connect to the gateway
+				//
+				oProxy.Connect(m_sPrimaryGateway, m_sBackupGateway,
+										   m_sProxyAddress, m_sProxyUsername, m_sProxyPassword);
+				//
+				//Convert the collection of recipients to a comma separated string
+				//
+				string To = StringUtils.StringArrayToCSV(ToList);
 
-			SendStatusCollection objList;
+				SendStatusCollection objList;
 
-			//Send the message
-			oProxy.SendBinaryMessage(m_sUsername, m_sPassword,
-						To, From, UserDataHexHeader, UserDataHex,
-						m_bRequestDeliveryRpt, out eResultCode, out objList);
+				//Send the message
+				oProxy.SendBinaryMessage(m_sUsername, m_sPassword,
+							To, From, UserDataHexHeader, UserDataHex,
+							m_bRequestDeliveryRpt, out eResultCode, out objList);
 
-			//Disconnect from the gateway
-			oProxy.Close();
+				//Check return code
+				CheckResultCode(eResultCode);
 
-			//Check return code
-			CheckResultCode(eResultCode);
-
-			return objList;
+				return objList;
+			}
+			finally
+			{
+				//Disconnect from the gateway
+				oProxy.Close();
+			}
 		}
 
 
@@ -359,30 +389,35 @@ namespace DalvoTro
             SMSGatewayProxy objSMSGatewayProxy = new SMSGatewayProxy();
             SetAppDetails(objSMSGatewayProxy);
 
-            //
-            // Connect to the gateway
-            //
-            objSMSGatewayProxy.Connect(m_sPrimaryGateway, m_sBackupGateway,
-                                       m_sProxyAddress, m_sProxyUsername, m_sProxyPassword);
-            //
-            //Convert the collection of recipients to a comma separated string
-            //
-            string To = StringUtils.StringArrayToCSV(ToList);
+            try
+            {
+                //
+                // Connect to the gateway
+                //
+                objSMSGatewayProxy.Connect(m_sPrimaryGateway, m_sBackupGateway,
+                                           m_sProxyAddress, m_sProxyUsername, m_sProxyPassword);
+                //
+                //Convert the collection of recipients to a comma separated string
+                //
+                string To = StringUtils.StringArrayToCSV(ToList);
 
-            SendStatusCollection objList;
+                SendStatusCollection objList;
 
-            //Send the message
-            objSMSGatewayProxy.SendWapPushMessage(m_sUsername, m_sPassword,
-                            To, From, Title, HRef,
-                            m_bRequestDeliveryRpt, out eResultCode, out objList);
+                //Send the message
+                objSMSGatewayProxy.SendWapPushMessage(m_sUsername, m_sPassword,
+                                To, From, Title, HRef,
+                                m_bRequestDeliveryRpt, out eResultCode, out objList);
 
-            //Disconnect from the gateway
-            objSMSGatewayProxy.Close();
+                //Check return code
+                CheckResultCode(eResultCode);
 
-            //Check return code
-            CheckResultCode(eResultCode);
-
-            return objList;
+                return objList;
+            }
+            finally
+            {
+                //Disconnect from the gateway
+                objSMSGatewayProxy.Close();
+            }
 		}
 
 		//
@@ -400,25 +435,30 @@ namespace DalvoTro
 			SMSGatewayProxy objSMSGatewayProxy = new SMSGatewayProxy();
 			SetAppDetails(objSMSGatewayProxy);
 
-			//
-			// Connect to the gateway
-			//
-			objSMSGatewayProxy.Connect(m_sPrimaryGateway, m_sBackupGateway,
-												m_sProxyAddress, m_sProxyUsername, m_sProxyPassword);
+			try
+			{
+				//
+				// Connect to the gateway
+				//
+				objSMSGatewayProxy.Connect(m_sPrimaryGateway, m_sBackupGateway,
+													m_sProxyAddress, m_sProxyUsername, m_sProxyPassword);
 
-			//Request the balance
-			//
-			int nBalance = objSMSGatewayProxy.GetBalance(m_sUsername, m_sPassword, out eResultCode);
+				//Request the balance
+				//
+				int nBalance = objSMSGatewayProxy.GetBalance(m_sUsername, m_sPassword, out eResultCode);
 
-			//Disconnect from the gateway
-			//
-			objSMSGatewayProxy.Close();
+				//Check return code
+				//
+				CheckResultCode(eResultCode);
 
-			//Check return code
-			//
-			CheckResultCode(eResultCode);
-
-			return nBalance;
+				return nBalance;
+			}
+			finally
+			{
+				//Disconnect from the gateway
+				//
+				objSMSGatewayProxy.Close();
+			}
 		}
 
 

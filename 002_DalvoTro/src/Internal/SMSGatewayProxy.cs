@@ -76,12 +76,12 @@ namespace DalvoTro.Internal
 		{
 			string	sOnceOnlyLogParams = "";
 
-			sOnceOnlyLogParams += "clientid=" + sClientId;
-			sOnceOnlyLogParams += "&clientver=" + sClientVer;
+			sOnceOnlyLogParams += "clientid=" + DalvoTro.Common.HTTPUtils.EncodeFormData( sClientId );
+			sOnceOnlyLogParams += "&clientver=" + DalvoTro.Common.HTTPUtils.EncodeFormData( sClientVer );
 
-			if ( sAppId != "" )		sOnceOnlyLogParams += "&appid=" + sAppId;
-			if ( sAppVer != "" )	sOnceOnlyLogParams += "&appver=" + sAppVer;
-			if ( sAppLic != "" )	sOnceOnlyLogParams += "&applic=" + sAppLic;
+			if ( sAppId != "" )		sOnceOnlyLogParams += "&appid=" + DalvoTro.Common.HTTPUtils.EncodeFormData( sAppId );
+			if ( sAppVer != "" )	sOnceOnlyLogParams += "&appver=" + DalvoTro.Common.HTTPUtils.EncodeFormData( sAppVer );
+			if ( sAppLic != "" )	sOnceOnlyLogParams += "&applic=" + DalvoTro.Common.HTTPUtils.EncodeFormData( sAppLic );
 
 			m_SMSGatewayService.SetOnceOnlyLogParams( sOnceOnlyLogParams );
 		}

@@ -310,7 +310,7 @@ namespace DalvoTro.Internal
 				// execute HTTP POST to QuaneLio
 				string sResponse = m_HTTPConnection.HTTPPost(	sURL, 
 																sFormData,
-																"application/x-www-form-urlencoded; charset:utf-8" );
+																"application/x-www-form-urlencoded; charset=utf-8" );
 
 				sRawResponse = sResponse;
 
