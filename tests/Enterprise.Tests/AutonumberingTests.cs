@@ -7,7 +7,7 @@ using Xunit;
 namespace Enterprise.Tests
 {
 	/// <summary>
-	/// P1–P4: 003's tsPlugin run as the CRM 4.0 pipeline runs it (the examples' plugin verb), against
+	/// 003's tsPlugin run as the CRM 4.0 pipeline runs it (the examples' plugin verb), against
 	/// the CRM and SQL Server stand-ins; then the rules that the numbering rests on.
 	/// </summary>
 	public sealed class AutonumberingTests : IDisposable

@@ -9,7 +9,7 @@ using Xunit;
 namespace Enterprise.Tests
 {
 	/// <summary>
-	/// W4: 002's SendSMSActivity_ForwardEmail run as the CRM 4.0 workflow host runs it, against the
+	/// 002's SendSMSActivity_ForwardEmail run as the CRM 4.0 workflow host runs it, against the
 	/// CRM and gateway stand-ins.
 	/// </summary>
 	public class ForwardEmailActivityTests

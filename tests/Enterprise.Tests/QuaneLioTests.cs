@@ -7,7 +7,7 @@ using Xunit;
 namespace Enterprise.Tests
 {
 	/// <summary>
-	/// G1–G7: each call of the gateway client against the SMS gateway stand-in, then the rules under them.
+	/// 002: each call of the gateway client against the SMS gateway stand-in, then the rules under them.
 	/// </summary>
 	public class QuaneLioTests
 	{

@@ -6,7 +6,7 @@ using Xunit;
 namespace Enterprise.Tests
 {
 	/// <summary>
-	/// W3: 001's WorkflowAddin.SendSMS forwards a CRM email as an SMS, against the CRM and gateway stand-ins.
+	/// 001's WorkflowAddin.SendSMS forwards a CRM email as an SMS, against the CRM and gateway stand-ins.
 	/// </summary>
 	public class WorkflowAddinTests
 	{

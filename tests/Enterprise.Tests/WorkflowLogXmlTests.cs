@@ -7,7 +7,7 @@ using Xunit;
 namespace Enterprise.Tests
 {
 	/// <summary>
-	/// T1: 004's generated types written as CRM 2007 XML and read back.
+	/// 004's generated types written as CRM 2007 XML and read back.
 	/// </summary>
 	public class WorkflowLogXmlTests
 	{
