@@ -362,7 +362,7 @@ namespace CYSAREX.Crm.Autonumbering
         private static void ValidateEntityMetadata(IMetadataService _tsCrmService , string prmEntityName, string prmAttributeName)
         {
             RetrieveEntityRequest _tsMetaDataRequest = new RetrieveEntityRequest();
-            RetrieveEntityResponse _tsMetaDataResponse = new RetrieveEntityResponse();
+            RetrieveEntityResponse _tsMetaDataResponse;
             bool _tsIsValidAttributeName = false;
 
             _tsMetaDataRequest.EntityItems = EntityItems.IncludeAttributes;
@@ -410,7 +410,6 @@ namespace CYSAREX.Crm.Autonumbering
                 _tsToken.AuthenticationType = 0;
                 _tsToken.OrganizationName = prmTsOrginzationId;
 
-                _tsCrmProxy = new CrmService();
                 // The URL and credentials come from fields that GetAutoNumberConfiguration fills,
                 // so that method must run before this one.
                 _tsCrmProxy.Url = tsCrmUrl;
