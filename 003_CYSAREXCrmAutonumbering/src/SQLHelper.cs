@@ -136,10 +136,6 @@ namespace CYSAREX.Crm.Autonumbering
                 qryRes = cmdSql.ExecuteScalar();
 
             }
-            catch (Exception)
-            { 
-                throw;
-            }
             finally
             {
                 dbSqlCon.Dispose();
